@@ -71,7 +71,7 @@ namespace PeakStoreRemoteApp.Services
             NavPage = nav_page;
         }
 
-        public async void NavigateTo(string pageKey)
+        public async Task NavigateTo(string pageKey)
         {
             if (_pagesByKey.ContainsKey(pageKey))
             {
@@ -81,7 +81,7 @@ namespace PeakStoreRemoteApp.Services
             }
         }
 
-        public async void NavigateTo(string pageKey, object parameter)
+        public async Task NavigateTo(string pageKey, object parameter)
         {
             if (_pagesByKey.ContainsKey(pageKey))
             {

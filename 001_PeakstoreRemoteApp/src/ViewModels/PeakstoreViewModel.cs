@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using PeakStoreRemoteApp.Services;
 using PeakstoreRemoteApp.Messages;
 using PeakstoreRemoteApp.Services;
@@ -315,7 +316,7 @@ namespace PeakstoreRemoteApp.ViewModels
             AddPhotoCommand = new RelayCommand(AddPhoto, CanAddPhoto);
 
             // Photos are sent only after the add-photo page posts PhotoAddedMessage.
-            WeakReferenceMessenger.Default.Register<PhotoAddedMessage>(this, (r, m) => r.TransmitPhoto(m));
+            WeakReferenceMessenger.Default.Register<PeakstoreViewModel, PhotoAddedMessage>(this, (r, m) => r.TransmitPhoto(m));
 
             Sensors = new ObservableCollection<SensorViewModel>();
             StartStopText = "Start";

@@ -1,0 +1,13 @@
+using PeakStoreRemoteApp.Utilities;
+using PeakstoreRemoteApp.ViewModels;
+
+namespace PeakStoreRemoteApp.Views;
+
+public partial class MainPage : ContentPage
+{
+    public MainPage()
+    {
+        InitializeComponent();
+        BindingContext = ServiceHelper.GetService<MainViewModel>();
+    }
+}
