@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -66,12 +67,17 @@ public sealed class Phone(string? directory = null) : ChildProcess("AndroidHost"
     }
 
     /// <summary>Shows the screen until it contains text, for at most the given seconds.</summary>
-    public string WaitFor(string text, int seconds = 15)
+    public string WaitFor(string text, int seconds = 15) => WaitUntil(s => s.Contains(text), text, seconds);
+
+    /// <summary>Shows the screen until it matches the pattern, for at most 15 seconds.</summary>
+    public string WaitForMatch(string pattern) => WaitUntil(s => Regex.IsMatch(s, pattern), pattern, 15);
+
+    string WaitUntil(Func<string, bool> shows, string what, int seconds)
     {
         var until = DateTime.Now.AddSeconds(seconds);
-        while (!Screen.Contains(text) && DateTime.Now < until)
+        while (!shows(Screen) && DateTime.Now < until)
             Do("show");
-        Assert.True(Screen.Contains(text), $"the screen never showed \"{text}\":\n{Screen}");
+        Assert.True(shows(Screen), $"the screen never showed \"{what}\":\n{Screen}");
         return Screen;
     }
 

@@ -142,6 +142,7 @@ namespace PeakstoreRemoteApp.ViewModels
                     Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() =>
                     {
                         ((RelayCommand)StartStopMeasureCommand).NotifyCanExecuteChanged();
+                        ((RelayCommand)DeactivateCommand).NotifyCanExecuteChanged();
                     });
                 }
             }
@@ -422,8 +423,8 @@ namespace PeakstoreRemoteApp.ViewModels
         }
 
         /// <summary>
-        /// Creates the reconnect timer only once; it fires at once, then every 20 s until
-        /// Initialize succeeds.
+        /// Creates the reconnect timer unless one is running; it fires at once, then every 20 s
+        /// until Initialize succeeds.
         /// </summary>
         void CheckConnection()
         {
@@ -446,6 +447,7 @@ namespace PeakstoreRemoteApp.ViewModels
                 if (init_result)
                 {
                     _connection_timer.Dispose();
+                    _connection_timer = null;
                 }
             });
         }
