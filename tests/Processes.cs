@@ -99,7 +99,15 @@ public sealed class Station : ChildProcess
     public Station(string address, string server, string device, int totalSeconds = 10)
         : base("PeakStoreStation", NewDirectory(), address, server, device, totalSeconds.ToString())
     {
-        WaitForLog("station " + server);
+        try
+        {
+            WaitForLog("station " + server);
+        }
+        catch
+        {
+            Dispose();
+            throw;
+        }
     }
 
     public string Log

@@ -134,7 +134,7 @@ namespace PeakstoreRemoteApp.ViewModels
             foreach (var ip in ip_addresses)
             {
                 var ip_parts = ip.Split('.');
-                var broadcast_ip = ip_parts.Take(3).Aggregate((s1, s2) => s1 + "." + s2) + ".255";
+                var broadcast_ip = ip_parts.Take(3).Aggregate((s1, s2) => s1 + "." + s2);
 
                 var broadcast_result = await DependencyService.Get<IBroadcastService>().GetBroadcastDevices(ip, broadcast_ip, 8730, 8731);
 
