@@ -1,4 +1,7 @@
 using Microsoft.Extensions.Logging;
+#if ANDROID
+using Microsoft.Maui.Controls.Compatibility.Hosting;
+#endif
 
 namespace PeakStoreRemoteApp.Droid;
 
@@ -10,6 +13,14 @@ public static class MauiProgram
         // Applies the app setup shared across platforms.
         builder.UseSharedMauiApp();
 
+#if ANDROID
+        // List rows show no selection highlight on Android.
+        builder.UseMauiCompatibility().ConfigureMauiHandlers(handlers =>
+        {
+            handlers.AddCompatibilityRenderer(typeof(PeakstoreRemoteApp.Views.NonSelectableListView), typeof(PeakstoreRemoteApp.Droid.NonSelectableListViewRenderer));
+            handlers.AddCompatibilityRenderer(typeof(PeakstoreRemoteApp.Views.DisplayOnlyViewCell), typeof(PeakstoreRemoteApp.Droid.DisplayOnlyViewCellRenderer));
+        });
+#endif
 
         return builder.Build();
     }
