@@ -7,7 +7,7 @@ public class ConnectTests
     const string ConnectPage = "# PeakStore Remote App\n[Search] [Add]";
 
     /// <summary>A phone with the PeakStore of the station at 127.0.0.2 listed.</summary>
-    static Phone PhoneWithPsOne()
+    internal static Phone PhoneWithPsOne()
     {
         var phone = new Phone();
         phone.ReadScreen();

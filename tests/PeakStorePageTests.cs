@@ -10,10 +10,7 @@ public class PeakStorePageTests
     /// <summary>A phone on the PeakStore page of the station at 127.0.0.2.</summary>
     static Phone ConnectedPhone()
     {
-        var phone = new Phone();
-        phone.ReadScreen();
-        phone.AddByIp("127.0.0.2");
-        phone.WaitFor("- PS-ONE");
+        var phone = ConnectTests.PhoneWithPsOne();
         phone.Do("tap PS-ONE");
         phone.WaitFor("Configuration:  Standard");
         return phone;
