@@ -6,16 +6,6 @@ public class ConnectTests
 {
     const string ConnectPage = "# PeakStore Remote App\n[Search] [Add]";
 
-    /// <summary>A phone with the PeakStore of the station at 127.0.0.2 listed.</summary>
-    internal static Phone PhoneWithPsOne()
-    {
-        var phone = new Phone();
-        phone.ReadScreen();
-        phone.AddByIp("127.0.0.2");
-        phone.WaitFor("- PS-ONE 127.0.0.2");
-        return phone;
-    }
-
     static void AssertNoMoreCalls(Station station)
     {
         Thread.Sleep(1000);
@@ -29,7 +19,7 @@ public class ConnectTests
     {
         using var one = new Station("127.0.0.2", "STATION1", "PS-ONE");
         using var two = new Station("127.0.0.3", "STATION2", "PS-TWO");
-        using var phone = PhoneWithPsOne();
+        using var phone = Phone.WithPsOneListed();
 
         phone.AddByIp("127.0.0.3");
         var screen = phone.WaitFor("- PS-TWO 127.0.0.3");
@@ -57,7 +47,7 @@ public class ConnectTests
     public void Connect_OpensThePeakStorePageWithTheStationsConfigurationAndSensors()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = PhoneWithPsOne();
+        using var phone = Phone.WithPsOneListed();
 
         phone.Do("tap PS-ONE");
         Assert.StartsWith("# PS-ONE\n", phone.WaitFor("Configuration:  Standard"));
@@ -73,9 +63,7 @@ public class ConnectTests
     public void Back_ClosesTheConnectionAndShowsTheConnectPage()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = PhoneWithPsOne();
-        phone.Do("tap PS-ONE");
-        phone.WaitFor("Configuration:  Standard");
+        using var phone = Phone.OnPsOnePage();
 
         phone.Do("tap Connect");
 
@@ -88,12 +76,8 @@ public class ConnectTests
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
         string directory;
-        using (var first = PhoneWithPsOne())
-        {
-            first.Do("tap PS-ONE");
-            first.WaitFor("Configuration:  Standard");
+        using (var first = Phone.OnPsOnePage())
             directory = first.Directory;
-        }
 
         using var phone = new Phone(directory);
         phone.ReadScreen();

@@ -7,19 +7,10 @@ public class PeakStorePageTests
 {
     const string PamError = "Peakanalyzer Manager is not ready for Measurement!";
 
-    /// <summary>A phone on the PeakStore page of the station at 127.0.0.2.</summary>
-    static Phone ConnectedPhone()
-    {
-        var phone = ConnectTests.PhoneWithPsOne();
-        phone.Do("tap PS-ONE");
-        phone.WaitFor("Configuration:  Standard");
-        return phone;
-    }
-
     /// <summary>A phone on the PeakStore page with monitoring on and settled.</summary>
     static Phone MonitoringPhone()
     {
-        var phone = ConnectedPhone();
+        var phone = Phone.OnPsOnePage();
         phone.Do("tap Activate");
         phone.WaitForMatch(@"Vibration B Current:  \d");
         return phone;
@@ -31,7 +22,7 @@ public class PeakStorePageTests
     public void LiveMonitoring_ShowsTheSettlingProgressThenEachSensorsValues()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = ConnectedPhone();
+        using var phone = Phone.OnPsOnePage();
 
         phone.Do("tap Activate");
         var first = SettlingPercent(phone.WaitFor("Settling Progress:  "));
@@ -50,7 +41,7 @@ public class PeakStorePageTests
     public void LiveMonitoring_ReconnectsWithin20SecondsOfTheStationsRestart()
     {
         var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = ConnectedPhone();
+        using var phone = Phone.OnPsOnePage();
         station.Dispose();
         Thread.Sleep(2000);
 
@@ -78,7 +69,7 @@ public class PeakStorePageTests
     public void EachChangedConfigurationReconnectsThePage()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = ConnectedPhone();
+        using var phone = Phone.OnPsOnePage();
 
         station.Send("config 2");
         phone.WaitFor("Configuration:  Run-up");
@@ -90,7 +81,7 @@ public class PeakStorePageTests
     public void ActivateAndDeactivate_StartAndStopMonitoring()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = ConnectedPhone();
+        using var phone = Phone.OnPsOnePage();
         Assert.Contains("menu: [Connect] [Deactivate (disabled)] [Activate]", phone.Screen);
 
         phone.Do("tap Activate");

@@ -81,6 +81,25 @@ public sealed class Phone(string? directory = null) : ChildProcess("AndroidHost"
         return Screen;
     }
 
+    /// <summary>A phone with the PeakStore of the station at 127.0.0.2 listed.</summary>
+    public static Phone WithPsOneListed()
+    {
+        var phone = new Phone();
+        phone.ReadScreen();
+        phone.AddByIp("127.0.0.2");
+        phone.WaitFor("- PS-ONE 127.0.0.2");
+        return phone;
+    }
+
+    /// <summary>A phone on the PeakStore page of the station at 127.0.0.2.</summary>
+    public static Phone OnPsOnePage()
+    {
+        var phone = WithPsOneListed();
+        phone.Do("tap PS-ONE");
+        phone.WaitFor("Configuration:  Standard");
+        return phone;
+    }
+
     /// <summary>Adds the PeakStores of the station at address through the Add dialog.</summary>
     public string AddByIp(string address)
     {
