@@ -7,10 +7,15 @@ public class PeakStorePageTests
 {
     const string PamError = "Peakanalyzer Manager is not ready for Measurement!";
 
-    /// <summary>A phone on the PeakStore page with monitoring on and settled.</summary>
-    static Phone MonitoringPhone()
+    /// <summary>
+    /// A phone on the PeakStore page with monitoring on and settled. Activate is tapped while a poll
+    /// runs (past its settling check), as a user tapping at any moment often does.
+    /// </summary>
+    static Phone MonitoringPhone(Station station)
     {
         var phone = Phone.OnPsOnePage();
+        for (var until = DateTime.Now.AddSeconds(5); !station.Log.EndsWith("GetSensorValues") && DateTime.Now < until;)
+            Thread.Sleep(5);
         phone.Do("tap Activate");
         phone.WaitForMatch(@"Vibration B Current:  \d");
         return phone;
@@ -54,7 +59,7 @@ public class PeakStorePageTests
     public void AnAnalyzerManagerThatIsNotReadyHidesTheValues()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
 
         station.Send("pam off");
         var screen = phone.WaitFor(PamError);
@@ -97,7 +102,7 @@ public class PeakStorePageTests
     public void AMeasurementWithATotalTimeRunsToItsEndAndCannotBeStopped()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE", 10);
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
 
         phone.Do("tap Start");
         station.WaitForLog("StartMeasure");
@@ -113,7 +118,7 @@ public class PeakStorePageTests
     public void AMeasurementWithoutTotalTimeIsEndedByStop()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE", 0);
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
 
         phone.Do("tap Start");
         phone.WaitFor("Measurement Number:  1");
@@ -128,7 +133,7 @@ public class PeakStorePageTests
     public void AddPhoto_SendsThePhotoWithItsTypeAndDescription()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
         var photo = new byte[30000];
         Random.Shared.NextBytes(photo);
         File.WriteAllBytes(Path.Combine(phone.Directory, "bearing.jpg"), photo);
@@ -148,7 +153,7 @@ public class PeakStorePageTests
     public void AddPhoto_CancelOrACancelledCaptureSendsNothing()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
         File.WriteAllBytes(Path.Combine(phone.Directory, "bearing.jpg"), [1, 2, 3]);
 
         phone.Do("camera bearing.jpg");
@@ -166,7 +171,7 @@ public class PeakStorePageTests
     public void Theme_ColoursTheValuesWithTheThemesColours()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
-        using var phone = MonitoringPhone();
+        using var phone = MonitoringPhone(station);
 
         Assert.Matches(@"Min:  [\d.]+ rpm  <#DCBB1E>", phone.Do("theme dark"));
         Assert.Matches(@"Max:  [\d.]+ rpm  <#0000FF>", phone.Do("theme light"));

@@ -195,6 +195,7 @@ namespace PeakstoreRemoteApp.ViewModels
                         ((RelayCommand)StartStopMeasureCommand).NotifyCanExecuteChanged();
                         ((RelayCommand)ActivateCommand).NotifyCanExecuteChanged();
                         ((RelayCommand)DeactivateCommand).NotifyCanExecuteChanged();
+                        ((RelayCommand)AddPhotoCommand).NotifyCanExecuteChanged();
                     });
                 }
             }
