@@ -1,7 +1,8 @@
 // Stand-in for a PeakStore station with one PeakStore device:
 //   dotnet run --project stubs/PeakStoreStation -- ADDRESS SERVERNAME DEVICENAME [TOTAL_MEASURE_SECONDS]
 // It serves the app's SOAP calls at http://ADDRESS:8733/PSAppService/ and answers the app's discovery
-// request on UDP port 8730. Standard input: "pam off", "pam on", "config ID". Each call is logged.
+// request on UDP port 8730. Standard input: "pam off", "pam on", "config ID", "fail OPERATION" (from then on
+// the operation answers with an error). Each call is logged.
 using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
@@ -16,6 +17,7 @@ using PeakStoreStation;
 var address = args[0];
 var serverName = args[1];
 var device = new Device(args[2], args.Length > 3 ? double.Parse(args[3], CultureInfo.InvariantCulture) : 0);
+var failing = new HashSet<string>();
 
 var listener = new HttpListener();
 listener.Prefixes.Add($"http://{address}:8733/PSAppService/");
@@ -51,7 +53,11 @@ void Serve(HttpListenerContext context)
         Console.WriteLine(operation.Name);
         object response;
         lock (device)
+        {
+            if (failing.Contains(operation.Name))
+                throw new InvalidOperationException(operation.Name + " fails");
             response = handler.Invoke(device, [request])!;
+        }
 
         var reply = TypedMessageConverter.Create(operation.ReturnType, contract.ReplyAction).ToMessage(response, MessageVersion.Soap11);
         // SOAP 1.1 over HTTP carries the action in the SOAPAction header, not in the envelope.
@@ -99,6 +105,8 @@ void ReadCommands()
                 device.PamConnected = state == "on";
             else if (words is ["config", var id])
                 device.ActiveConfig = int.Parse(id);
+            else if (words is ["fail", var operation])
+                failing.Add(operation);
             else
                 continue;
         }
