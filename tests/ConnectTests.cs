@@ -72,6 +72,21 @@ public class ConnectTests
     }
 
     [Fact]
+    public void Back_WhileReconnectingStopsTheReconnection()
+    {
+        var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
+        using var phone = Phone.OnPsOnePage();
+        station.Dispose();
+        phone.Do("wait 1");
+
+        phone.Do("tap Connect");
+        phone.WaitFor("# PeakStore Remote App");
+        using var restarted = new Station("127.0.0.2", "STATION1", "PS-ONE");
+        Thread.Sleep(21000);
+        Assert.DoesNotContain("GetDeviceList", restarted.Log);
+    }
+
+    [Fact]
     public void Resume_OpensTheSavedPeakStore_SleepClosesAndResumeReopensTheConnection()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
@@ -91,5 +106,22 @@ public class ConnectTests
         phone.Do("wait 1");
         Assert.True(station.Calls > calls);
         Assert.StartsWith("# PS-ONE\n", phone.Screen);
+    }
+
+    [Fact]
+    public void Resume_KeepsWarningWhenAnotherPeakStoreAnswersAtTheSavedAddress()
+    {
+        const string Warning = "Connected to wrong PeakStore with identical IP address (127.0.0.2)";
+        string directory;
+        using (var station = new Station("127.0.0.2", "STATION1", "PS-ONE"))
+        using (var first = Phone.OnPsOnePage())
+            directory = first.Directory;
+
+        using var other = new Station("127.0.0.2", "STATION2", "PS-TWO");
+        using var phone = new Phone(directory);
+        phone.ReadScreen();
+        phone.WaitFor(Warning);
+        other.WaitForLog("IsPeakanalyzerManagerConnected");
+        Assert.Contains(Warning, phone.Do("wait 1"));
     }
 }

@@ -56,6 +56,25 @@ public class PeakStorePageTests
     }
 
     [Fact]
+    public void LiveMonitoring_AFailedCommandReconnectsAndKeepsOnePoll()
+    {
+        using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");
+        using var phone = Phone.OnPsOnePage();
+        // With the analyzer manager not ready, each poll is one short call, about two a second.
+        station.Send("pam off");
+        station.Send("fail StartMonitor");
+        station.WaitForLog("fail StartMonitor");
+
+        phone.Do("tap Activate");
+        station.WaitForLog("error: StartMonitor fails");
+        phone.Do("wait 1");
+        var polls = Regex.Count(station.Log, "IsPeakanalyzerManagerConnected");
+        phone.Do("wait 3");
+        Assert.InRange(Regex.Count(station.Log, "IsPeakanalyzerManagerConnected") - polls, 4, 8);
+        Assert.Equal(2, Regex.Count(station.Log, "GetSensorList"));
+    }
+
+    [Fact]
     public void AnAnalyzerManagerThatIsNotReadyHidesTheValues()
     {
         using var station = new Station("127.0.0.2", "STATION1", "PS-ONE");

@@ -24,6 +24,17 @@ public class RulesTests
     }
 
     [Fact]
+    public void ATimerKeepsTickingAfterACallbackThrows()
+    {
+        var ticks = 0;
+        using var timer = new PeakstoreRemoteApp.Utilities.Timer(_ => { ticks++; throw new InvalidOperationException(); }, null, 0, 10);
+
+        Thread.Sleep(500);
+        Assert.True(ticks > 1);
+        Assert.True(timer.IsActive);
+    }
+
+    [Fact]
     public void APeakStoreDescriptionNeedsANameAndAnIdOfAtLeast0()
     {
         var service = new ServiceDescription("STATION1", "127.0.0.2");

@@ -38,6 +38,21 @@ public class SearchTests
     }
 
     [Fact]
+    public void Search_SkipsAStationThatFailsToAnswerAndCanBeTappedAgain()
+    {
+        AssertInTheTestNamespace();
+        using var one = new Station("127.0.0.2", "STATION1", "PS-ONE");
+        using var two = new Station("127.0.0.3", "STATION2", "PS-TWO");
+        one.Send("fail GetDeviceID");
+        one.WaitForLog("fail GetDeviceID");
+        using var phone = new Phone();
+        phone.ReadScreen();
+
+        phone.Do("tap Search");
+        Assert.Equal("# PeakStore Remote App\n[Search] [Add]\n- PS-TWO 127.0.0.3", phone.WaitFor("[Search] [Add]"));
+    }
+
+    [Fact]
     public async Task PingScan_ListsTheHostsThatAnswerButNotTheCaller()
     {
         AssertInTheTestNamespace();

@@ -22,11 +22,18 @@ namespace PeakstoreRemoteApp.Utilities
             txtInput.Text = "";
 
 
+            // Set by the first tap on Ok or Cancel, so a second tap before the pop finishes neither
+            // pops another page nor sets the result again.
+            bool closing = false;
+
             Button btnOk = new Button { Text = "Ok" };
             btnOk.WidthRequest = 100;
             btnOk.BackgroundColor = Color.FromRgb(204, 204, 204);
             btnOk.Clicked += async (s, e) =>
                 {
+                    if (closing)
+                        return;
+                    closing = true;
                     var result = txtInput.Text;
                     // The page is popped before the result is set, so code awaiting the task
                     // resumes after the dialog has left the stack.
@@ -39,6 +46,9 @@ namespace PeakstoreRemoteApp.Utilities
             btnCancel.BackgroundColor = Color.FromRgb(204, 204, 204);
             btnCancel.Clicked += async (s, e) =>
                 {
+                    if (closing)
+                        return;
+                    closing = true;
                     await navigation.NavPage.PopAsync();
                     taskCompletionSource.SetResult(null);
                 };

@@ -14,7 +14,8 @@ namespace PeakstoreRemoteApp.Utilities
         {
             IsActive = true;
 
-            // OnlyOnRanToCompletion means that cancelling during dueTime never starts the loop.
+            // Cancelling during dueTime still runs the continuation; the loop sees the cancellation at
+            // once and only marks the timer inactive.
             Task.Delay(dueTime, Token).ContinueWith(async (t, s) =>
             {
                 var tuple = (Tuple<TimerCallback, object>)s;
@@ -24,7 +25,14 @@ namespace PeakstoreRemoteApp.Utilities
                     if (IsCancellationRequested)
                         break;
 
-                    await Task.Run(() => tuple.Item1(tuple.Item2));
+                    // A callback that throws does not end the loop; only cancelling does.
+                    try
+                    {
+                        await Task.Run(() => tuple.Item1(tuple.Item2));
+                    }
+                    catch (Exception)
+                    {
+                    }
                     // The period is waited after each callback finishes, so the spacing is
                     // callback time plus period.
                     await Task.Delay(period);
@@ -34,7 +42,7 @@ namespace PeakstoreRemoteApp.Utilities
 
             }, Tuple.Create(callback, state),
                CancellationToken.None,
-               TaskContinuationOptions.OnlyOnRanToCompletion | TaskContinuationOptions.ExecuteSynchronously,
+               TaskContinuationOptions.ExecuteSynchronously,
                TaskScheduler.Default);
         }
 

@@ -141,27 +141,34 @@ namespace PeakstoreRemoteApp.ViewModels
                 broadcast_results.AddRange(broadcast_result);
             }
 
-            // Unlike AddService, errors here are not caught, so a failing device ends the search
-            // with IsBusy left true.
+            // As in AddService, a server that fails to answer is skipped, so the other servers are
+            // still listed and IsBusy is reset.
             foreach (var bc in broadcast_results)
             {
                 if (bc.IsValid())
                 {
-                    var wcf = new WcfServiceWrapper(bc);
-                    await wcf.Open();
-                    var devices = await wcf.GetDeviceList();
-
-                    foreach (var device in devices)
+                    try
                     {
-                        // Devices are de-duplicated by name only, so the same name reported by a
-                        // second server is listed once, under the first server found.
-                        if (!ServiceList.Any(pd => pd.PeakstoreName == device))
+                        var wcf = new WcfServiceWrapper(bc);
+                        await wcf.Open();
+                        var devices = await wcf.GetDeviceList();
+
+                        foreach (var device in devices)
                         {
-                            var ps_id = await wcf.GetDeviceID(device);
-                            ServiceList.Add(new PeakstoreDescription(bc, device, ps_id));
+                            // Devices are de-duplicated by name only, so the same name reported by a
+                            // second server is listed once, under the first server found.
+                            if (!ServiceList.Any(pd => pd.PeakstoreName == device))
+                            {
+                                var ps_id = await wcf.GetDeviceID(device);
+                                ServiceList.Add(new PeakstoreDescription(bc, device, ps_id));
+                            }
                         }
+                        await wcf.Close();
                     }
-                    await wcf.Close();
+                    catch (Exception)
+                    {
+
+                    }
                 }
             }
 
@@ -179,8 +186,12 @@ namespace PeakstoreRemoteApp.ViewModels
 
             var peakstore_vm = ServiceHelper.GetService<PeakstoreViewModel>();
             // The current service is closed even when peakstore is null, which leaves no
-            // connection open.
-            await peakstore_vm.CloseService();
+            // connection open. As in Back, a failure to close does not stop the connect.
+            try
+            {
+                await peakstore_vm.CloseService();
+            }
+            catch { }
 
             if (peakstore != null)
             {

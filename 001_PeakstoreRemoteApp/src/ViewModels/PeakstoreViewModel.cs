@@ -85,6 +85,10 @@ namespace PeakstoreRemoteApp.ViewModels
 
         string pamerror;
 
+        // Set by Initialize when another PeakStore answers at the address; the poll shows it
+        // instead of clearing the error.
+        string wrongPeakstoreError = "";
+
         public string PamError
         {
             get { return pamerror; }
@@ -364,12 +368,13 @@ namespace PeakstoreRemoteApp.ViewModels
 
                 var dev_list = await WcfService.GetDeviceList();
 
+                wrongPeakstoreError = "";
                 // Single() throws unless exactly one device is listed, which makes Initialize
                 // return false.
                 if (dev_list.Single() != peaktstoreDescription.PeakstoreName)
                 {
                     // A name mismatch is only shown as an error; initialization carries on.
-                    PamError = $@"Connected to wrong PeakStore with identical IP address ({peakstore_descr.IPAdresse}) as previously connected PeakStore.";
+                    PamError = wrongPeakstoreError = $@"Connected to wrong PeakStore with identical IP address ({peakstore_descr.IPAdresse}) as previously connected PeakStore.";
                 }
 
                 Sensors.Clear();
@@ -415,7 +420,8 @@ namespace PeakstoreRemoteApp.ViewModels
                 sema.Release();
 
                 // Runs even when initialization failed, so polling starts either way and a failed
-                // poll can trigger reconnection.
+                // poll can trigger reconnection. A poll timer still running is stopped first.
+                _update_timer?.Dispose();
                 _update_timer = new Timer(Callback, null, 500, 500);
                 isInitialized = true;
             }
@@ -447,7 +453,7 @@ namespace PeakstoreRemoteApp.ViewModels
 
                 if (init_result)
                 {
-                    _connection_timer.Dispose();
+                    _connection_timer?.Dispose();
                     _connection_timer = null;
                 }
             });
@@ -474,7 +480,7 @@ namespace PeakstoreRemoteApp.ViewModels
                         return;
                     }
 
-                    PamError = "";
+                    PamError = wrongPeakstoreError;
 
 
 
@@ -580,6 +586,10 @@ namespace PeakstoreRemoteApp.ViewModels
         /// </summary>
         public async Task<bool> CloseService()
         {
+            // A running reconnect timer is stopped too, so a closed page is not reconnected.
+            _connection_timer?.Dispose();
+            _connection_timer = null;
+
             if (isInitialized)
             {
                 isInitialized = false;
