@@ -53,9 +53,10 @@ public class BroadcastService : IBroadcastService
                 string devicename = str.Substring(0, 10).Trim();
                 if (IPAddress.TryParse(str.Substring(10).Trim(), out IPAddress serveradress))
                 {
-                    // The callback adds to this list on a pool thread while the caller may still
-                    // hold it; entries only arrive before Close.
-                    liste.Add(new ServiceDescription(devicename, serveradress.ToString()));
+                    // The callback adds to this list on a pool thread, possibly while the caller
+                    // sorts it after Close, so both lock the list.
+                    lock (liste)
+                        liste.Add(new ServiceDescription(devicename, serveradress.ToString()));
                 }
             }
 
@@ -125,7 +126,8 @@ public class BroadcastService : IBroadcastService
             }
 
             // Sorted by device name so the list order is stable.
-            return liste.OrderBy(db => db.DeviceName).ToList();
+            lock (liste)
+                return liste.OrderBy(db => db.DeviceName).ToList();
         }
     }
 
@@ -156,7 +158,7 @@ public class BroadcastService : IBroadcastService
 
     private async Task<PingReply> PingAsync(string ip, int timeout)
     {
-        Ping ping = new Ping();
+        using Ping ping = new Ping();
         return await ping.SendPingAsync(ip, timeout);
     }
 }
