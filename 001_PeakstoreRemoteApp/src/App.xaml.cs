@@ -28,15 +28,13 @@ namespace PeakStoreRemoteApp
             ThemeManager.ChangeTheme(Application.Current.RequestedTheme, false);
             Current.RequestedThemeChanged += Current_RequestedThemeChanged;
 
-            var mp = new MainPage();
-
-            var ns = new NavigationPage(mp);
+            var nav_page = new NavigationPage(new MainPage());
 
             // The navigation service gets the root NavigationPage before it becomes MainPage, so
             // later navigation calls have a stack to push onto.
-            ServiceHelper.GetService<INavigationService>().Initialize(ns);
+            ServiceHelper.GetService<INavigationService>().Initialize(nav_page);
 
-            MainPage = ns;
+            MainPage = nav_page;
         }
 
         private void Current_RequestedThemeChanged(object? sender, AppThemeChangedEventArgs e)
@@ -92,15 +90,15 @@ namespace PeakStoreRemoteApp
         {
             var nav_service = ServiceHelper.GetService<INavigationService>();
 
-            var pset = DependencyService.Get<IUserSettings>();
+            var settings_manager = DependencyService.Get<IUserSettings>();
 
-            if (pset is not null)
+            if (settings_manager is not null)
             {
-                pset.ReadSettings();
+                settings_manager.ReadSettings();
 
-                ServiceDescription sd = new ServiceDescription(pset.Server, pset.IPAdresse);
+                ServiceDescription sd = new ServiceDescription(settings_manager.Server, settings_manager.IPAdresse);
 
-                PeakstoreDescription pd = new PeakstoreDescription(sd, pset.PeakStore, pset.PeakstoreID);
+                PeakstoreDescription pd = new PeakstoreDescription(sd, settings_manager.PeakStore, settings_manager.PeakstoreID);
 
                 if (pd.IsValid())
                 {

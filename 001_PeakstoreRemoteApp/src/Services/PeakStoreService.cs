@@ -163,8 +163,8 @@ namespace PeakstoreRemoteApp.Services
         /// </summary>
         public async System.Threading.Tasks.Task<List<SensorValuesApp>> GetSensorValues(int device_id)
         {
-            var respose = await _service_client.GetSensorValuesAsync(new GetSensorValuesRequest(PeakStoreRemoteApp.App.SessionID, device_id));
-            return respose.GetSensorValuesResult.Value;
+            var response = await _service_client.GetSensorValuesAsync(new GetSensorValuesRequest(PeakStoreRemoteApp.App.SessionID, device_id));
+            return response.GetSensorValuesResult.Value;
         }
 
 

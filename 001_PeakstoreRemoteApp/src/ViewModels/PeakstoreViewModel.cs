@@ -26,7 +26,7 @@ namespace PeakstoreRemoteApp.ViewModels
     {
         IWcfServiceWrapper WcfService;
 
-        PeakstoreDescription peaktstoreDescription;
+        PeakstoreDescription peakstoreDescription;
         Timer _update_timer;
         Timer _connection_timer;
 
@@ -37,7 +37,7 @@ namespace PeakstoreRemoteApp.ViewModels
             get
             {
                 // Throws if read before Initialize has stored a description.
-                return peaktstoreDescription.PeakstoreID;
+                return peakstoreDescription.PeakstoreID;
             }
         }
 
@@ -45,7 +45,7 @@ namespace PeakstoreRemoteApp.ViewModels
         {
             get
             {
-                return peaktstoreDescription.PeakstoreName;
+                return peakstoreDescription.PeakstoreName;
 
             }
         }
@@ -352,7 +352,7 @@ namespace PeakstoreRemoteApp.ViewModels
                 isInitialized = false;
 
 
-                peaktstoreDescription = peakstore_descr;
+                peakstoreDescription = peakstore_descr;
 
                 // No service details means nothing to connect to; the finally block still starts
                 // polling.
@@ -361,7 +361,7 @@ namespace PeakstoreRemoteApp.ViewModels
                     return false;
                 }
 
-                WcfService = new WcfServiceWrapper(peaktstoreDescription.Service);
+                WcfService = new WcfServiceWrapper(peakstoreDescription.Service);
 
 
                 await WcfService.Open();
@@ -371,7 +371,7 @@ namespace PeakstoreRemoteApp.ViewModels
                 wrongPeakstoreError = "";
                 // Single() throws unless exactly one device is listed, which makes Initialize
                 // return false.
-                if (dev_list.Single() != peaktstoreDescription.PeakstoreName)
+                if (dev_list.Single() != peakstoreDescription.PeakstoreName)
                 {
                     // A name mismatch is only shown as an error; initialization carries on.
                     PamError = wrongPeakstoreError = $@"Connected to wrong PeakStore with identical IP address ({peakstore_descr.IPAdresse}) as previously connected PeakStore.";
@@ -422,7 +422,7 @@ namespace PeakstoreRemoteApp.ViewModels
                 // Runs even when initialization failed, so polling starts either way and a failed
                 // poll can trigger reconnection. A poll timer still running is stopped first.
                 _update_timer?.Dispose();
-                _update_timer = new Timer(Callback, null, 500, 500);
+                _update_timer = new Timer(Update_callback, null, 500, 500);
                 isInitialized = true;
             }
 
@@ -449,7 +449,7 @@ namespace PeakstoreRemoteApp.ViewModels
             // Sensors collection.
             Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(async () =>
             {
-                init_result = await Initialize(peaktstoreDescription);
+                init_result = await Initialize(peakstoreDescription);
 
                 if (init_result)
                 {
@@ -463,7 +463,7 @@ namespace PeakstoreRemoteApp.ViewModels
         /// Poll tick: reads PAM state, config, settling or measurement progress and sensor values.
         /// Any exception stops polling.
         /// </summary>
-        async void Callback(object state)
+        async void Update_callback(object state)
         {
             try
             {

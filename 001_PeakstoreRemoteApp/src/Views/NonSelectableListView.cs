@@ -7,10 +7,10 @@ public class NonSelectableListView : ListView
     /// </summary>
     public NonSelectableListView()
     {
-        ItemSelected += DisplayOnlyListView_ItemSelected;
+        ItemSelected += NonSelectableListView_ItemSelected;
     }
 
-    private void DisplayOnlyListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+    private void NonSelectableListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
     {
         // Setting SelectedItem to null raises ItemSelected again with a null item, which just
         // clears it again.
