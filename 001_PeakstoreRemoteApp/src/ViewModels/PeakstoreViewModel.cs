@@ -13,8 +13,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using IMessenger = CommunityToolkit.Mvvm.Messaging.IMessenger;
-using WeakReferenceMessenger = CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger;
 
 namespace PeakstoreRemoteApp.ViewModels
 {
@@ -400,13 +398,9 @@ namespace PeakstoreRemoteApp.ViewModels
                     Sensors.Add(new SensorViewModel(item.SensorID, item.SensorName, item.DisplayUnit));
                 }
 
-                var ret = await WcfService.GetTotalMeasureTime(DeviceID);
+                TotalTime = await WcfService.GetTotalMeasureTime(DeviceID);
 
-                TotalTime = ret;
-
-                var settling_active = await WcfService.IsSettlingActive(DeviceID);
-
-                IsSettlingActive = settling_active;
+                IsSettlingActive = await WcfService.IsSettlingActive(DeviceID);
 
 
             }
@@ -444,14 +438,11 @@ namespace PeakstoreRemoteApp.ViewModels
 
         void Connect_callback(object state)
         {
-            var init_result = false;
             // Initialize runs on the main thread because it changes bound properties and the
             // Sensors collection.
             Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(async () =>
             {
-                init_result = await Initialize(peakstoreDescription);
-
-                if (init_result)
+                if (await Initialize(peakstoreDescription))
                 {
                     _connection_timer?.Dispose();
                     _connection_timer = null;
@@ -494,9 +485,7 @@ namespace PeakstoreRemoteApp.ViewModels
                     }
 
 
-                    var settling_is_active = await WcfService.IsSettlingActive(DeviceID);
-
-                    IsSettlingActive = settling_is_active;
+                    IsSettlingActive = await WcfService.IsSettlingActive(DeviceID);
 
                     // During settling the progress bar shows settling progress and sensor values
                     // are not read.
@@ -504,10 +493,7 @@ namespace PeakstoreRemoteApp.ViewModels
                     {
                         ShowPercentText = true;
 
-                        double Settling_Progress = await WcfService.GetSettlingProgress(DeviceID);
-
-
-                        Percent = Settling_Progress;
+                        Percent = await WcfService.GetSettlingProgress(DeviceID);
                     }
                     else
                     {
@@ -530,21 +516,14 @@ namespace PeakstoreRemoteApp.ViewModels
 
                         }
 
-                        var crt_meas = await WcfService.GetCurrentMeasureNumber(DeviceID);
+                        CurrentMeasureNumber = await WcfService.GetCurrentMeasureNumber(DeviceID);
 
-                        CurrentMeasureNumber = crt_meas;
-
-                        var crt_time = await WcfService.GetCurrentMeasureTime(DeviceID);
-
-                        CurrentTime = crt_time;
+                        CurrentTime = await WcfService.GetCurrentMeasureTime(DeviceID);
 
 
-                        var meas_act = await WcfService.IsMeasureActive(DeviceID);
+                        IsMeasureActive = await WcfService.IsMeasureActive(DeviceID);
 
-                        IsMeasureActive = meas_act;
-
-                        var device_act = await WcfService.IsDeviceActive(DeviceID);
-                        IsDeviceActive = device_act;
+                        IsDeviceActive = await WcfService.IsDeviceActive(DeviceID);
 
 
                         // With TotalTime 0 there is no fixed length to measure progress against;
@@ -600,9 +579,7 @@ namespace PeakstoreRemoteApp.ViewModels
                 }
 
                 // Reached only when initialized, so WcfService has been created.
-                var ret = await WcfService.Close();
-
-                return ret;
+                return await WcfService.Close();
             }
 
             return true;
